@@ -1,7 +1,6 @@
 using DataAccess;
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using Common;
 using BIllsCollection.DS;
 using System.Data.Common;

@@ -1,5 +1,4 @@
 using System.Data;
-using System.Data.SqlClient;
 using System.Reflection; //for Reflection
 
 using Microsoft.Win32;

@@ -1,0 +1,6 @@
+namespace BusinessRules
+{
+    public class Account
+    {
+    }
+}
