@@ -5,3 +5,7 @@ create or replace function isnull(value anycompatible, replacement anycompatible
 
 -- text + text: the two joined.
 create operator + (leftarg = text, rightarg = text, function = textcat);
+
+-- text + integer: the text taken as a number, as T-SQL converts it (max(BrCode) + 1).
+create function tsql_add(text, integer) returns integer language sql immutable as $$ select $1::integer + $2 $$;
+create operator + (leftarg = text, rightarg = integer, function = tsql_add);

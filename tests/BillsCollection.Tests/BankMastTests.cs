@@ -3,7 +3,6 @@ using System.Data;
 using BIllsCollection;
 using BIllsCollection.DS;
 using Common;
-using DataAccess;
 using Xunit;
 
 // the tests share one database
@@ -16,28 +15,20 @@ namespace BillsCollection.Tests
         internal static BankMastDS newBank(string name)
         {
             BankMastDS ds = new BankMastDS();
-            DataRow row = ds.Tables["OrgMast"].NewRow();
-            row["OrgMastId"] = string.Empty;
-            row["OrgName"] = name;
-            row["EDT"] = DateTime.Now;
-            row["SecId"] = "SEC";
-            row["PHID"] = "PH";
-            ds.Tables["OrgMast"].Rows.Add(row);
+            Db.newRow(ds.Tables["OrgMast"])["OrgName"] = name;
             return ds;
         }
 
-        internal static DataTable query(string sql)
+        internal static string insertBank()
         {
-            DataBase db = new DataBase();
-            using (IDbConnection conn = db.GetConnection())
-            {
-                return db.ExecuteDataset(conn, CommandType.Text, sql).Tables[0];
-            }
+            BankMastDS ds = newBank(Db.unique("Bank "));
+            new BankMast().insert(ds, new ErrorData());
+            return ds.Tables["OrgMast"].Rows[0]["OrgMastId"].ToString();
         }
 
         private static string uniqueName()
         {
-            return "Bank " + Guid.NewGuid().ToString("N").Substring(0, 12);
+            return Db.unique("Bank ");
         }
 
         [Fact]
@@ -78,7 +69,7 @@ namespace BillsCollection.Tests
             Assert.Equal(firstNo + 1, Convert.ToInt32(second.Tables["OrgMast"].Rows[0]["VcNo"]));
             Assert.Equal(second.Tables["OrgMast"].Rows[0]["OrgCode"], second.Tables["OrgMast"].Rows[0]["OrgMastId"]);
 
-            query("INSERT INTO NoMast (NoMastId, Dt, NoEntryType) VALUES ('#ORGMAST', '2074-01-01', 1) RETURNING NoMastId");
+            Db.query("INSERT INTO NoMast (NoMastId, Dt, NoEntryType) VALUES ('#ORGMAST', '2074-01-01', 1) RETURNING NoMastId");
             try
             {
                 BankMastDS manual = newBank(uniqueName());
@@ -91,7 +82,7 @@ namespace BillsCollection.Tests
             }
             finally
             {
-                query("DELETE FROM NoMast WHERE Dt = '2074-01-01' RETURNING NoMastId");
+                Db.query("DELETE FROM NoMast WHERE Dt = '2074-01-01' RETURNING NoMastId");
             }
         }
 
@@ -112,7 +103,7 @@ namespace BillsCollection.Tests
             ErrorData sameCode = new ErrorData();
             Assert.False(bankMast.insert(other, sameCode));
             Assert.Equal(new[] { "#DUPLICATEBKCODE" }, sameCode.Codes);
-            Assert.Single(query("SELECT * FROM OrgMast WHERE OrgName = '" + name + "'").Rows);
+            Assert.Single(Db.query("SELECT * FROM OrgMast WHERE OrgName = '" + name + "'").Rows);
         }
 
         [Fact]
@@ -141,7 +132,7 @@ namespace BillsCollection.Tests
             ds.Tables["OrgMast"].Rows[0]["OrgName"] = name + " renamed";
             bankMast.update(ds, new ErrorData());
 
-            DataTable log = query("SELECT LogDesc, TNO FROM LogMast WHERE FactTableId = '" + id + "' ORDER BY EDT");
+            DataTable log = Db.query("SELECT LogDesc, TNO FROM LogMast WHERE FactTableId = '" + id + "' ORDER BY EDT");
             Assert.Equal(2, log.Rows.Count);
             Assert.Equal(name, log.Rows[0]["LogDesc"]);
             Assert.Equal(name + " renamed", log.Rows[1]["LogDesc"]);

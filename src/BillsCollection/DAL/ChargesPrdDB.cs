@@ -148,7 +148,7 @@ namespace BIllsCollection.DAL
         {
             DataSet ds;
             DataBase db = new DataBase();
-            string strSql = "select top 1   ChargeConfigId,BcChargeMastId,ChargeType,ChargeAmount,AcMastId,AcHeadId,AcSubID  from ChargeConfig  " + Settings.dbNoLockString + " Where ChargeConfig.BcChargeMastId = '" + quoteSql(strChargeMastID) + "' and dt<='" + quoteSql(strDt) + "' and r = 0  and t = 0  order by ChargeConfig.dt desc";
+            string strSql = "select ChargeConfigId,BcChargeMastId,ChargeType,ChargeAmount,AcMastId,AcHeadId,AcSubID  from ChargeConfig  " + Settings.dbNoLockString + " Where ChargeConfig.BcChargeMastId = '" + quoteSql(strChargeMastID) + "' and dt<='" + quoteSql(strDt) + "' and r = 0  and t = 0  order by ChargeConfig.dt desc limit 1";
 
             IDbConnection con = db.GetConnection();
             try

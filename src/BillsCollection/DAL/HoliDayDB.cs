@@ -95,7 +95,7 @@ namespace BIllsCollection.DAL
          {	
          
              DataBase db = new DataBase();
-             string sql = "SELECT HoliDayMastID, Dt, Remark FROM HoliDayMast  " + Settings.dbNoLockString + " " + 
+             string sql = "SELECT HoliDayMastID, Dt, Remark FROM HoliDayDet  " + Settings.dbNoLockString + " " + 
                  " WHERE (R = 0)   and (t =0 ) order by dt ";
              DataSet ds;
              using(IDbConnection con = db.GetConnection())

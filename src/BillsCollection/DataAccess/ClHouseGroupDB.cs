@@ -17,6 +17,10 @@ namespace BIllsCollection.DAL
                 {
 
                     tran = connection.BeginTransaction(IsolationLevel.ReadCommitted);
+                    if (entry == Common.EntryEnum.New)
+                    {
+                        replanceTranNo(ds);
+                    }
                     Common.Utility.FillLink(ds, "CCClHouseMast", "CCClHouseMastId", dataBase.GetEntrydt());
                     dataBase.prepareDsForUpdation(ds, "CCClHouseMast", entry);
                     dataBase.TrackUpdate(ds, entry, tran, "CCClHouseMast", "CCClHouseMastid");

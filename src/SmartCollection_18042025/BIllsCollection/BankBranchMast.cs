@@ -19,8 +19,8 @@ namespace BIllsCollection
 		bool isValidated;
 		public bool insert(BIllsCollection.DS.BankBranchMastDS ds, ErrorData errorData)
 		{
-			setData(ds, EntryEnum.INSERT);
 			isValidated = validate(ds, errorData);
+			setData(ds, EntryEnum.INSERT);
 
 			if(isValidated)
 			{
