@@ -618,7 +618,7 @@ namespace BIllsCollection.DS {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class CCTRRow : global::System.Data.DataRow {
+        public partial class CCTRRow : global::System.Data.DataRow {
             
             private CCTRDataTable tableCCTR;
 

@@ -146,6 +146,7 @@ create table BcMast (
     UC varchar(20) not null default '',
     AID varchar(40),
     AP varchar(20) not null default '',
+    CDT timestamp not null,
     BcParentID varchar(40),
     BcBaseID varchar(40),
     IsOurCustomer integer not null default 0,
@@ -437,6 +438,7 @@ create table CCTr (
     PHID varchar(40) not null,
     NoEntryType smallint,
     CCOpnDt timestamp not null,
+    CDT timestamp,
     primary key (CcTrId)
 );
 

@@ -9,16 +9,21 @@ namespace BillsCollection.Tests
         // a new row of the table, added, with its own id and a plain value in every column that must have one
         internal static DataRow newRow(DataTable table)
         {
-            DataRow row = table.NewRow();
-            row[table.PrimaryKey[0]] = unique("ID");
-            foreach (DataColumn col in table.Columns)
+            DataRow row = filled(table.NewRow());
+            table.Rows.Add(row);
+            return row;
+        }
+
+        internal static DataRow filled(DataRow row)
+        {
+            row[row.Table.PrimaryKey[0]] = unique("ID");
+            foreach (DataColumn col in row.Table.Columns)
             {
                 if (!col.AllowDBNull && row[col] == DBNull.Value)
                 {
                     row[col] = col.DataType == typeof(string) ? string.Empty : col.DataType == typeof(DateTime) ? DateTime.Today : Convert.ChangeType(0, col.DataType);
                 }
             }
-            table.Rows.Add(row);
             return row;
         }
 

@@ -29,32 +29,32 @@ namespace BIllsCollection.DS {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.bt != null)) {
-                    this.bt(this, new BcUtilisationChargeRowChangeEvent(((BcUtilisationChargeRow)(e.Row)), e.Action));
+                if ((this.BcUtilisationChargeRowChanged != null)) {
+                    this.BcUtilisationChargeRowChanged(this, new BcUtilisationChargeRowChangeEvent(((BcUtilisationChargeRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.bs != null)) {
-                    this.bs(this, new BcUtilisationChargeRowChangeEvent(((BcUtilisationChargeRow)(e.Row)), e.Action));
+                if ((this.BcUtilisationChargeRowChanging != null)) {
+                    this.BcUtilisationChargeRowChanging(this, new BcUtilisationChargeRowChangeEvent(((BcUtilisationChargeRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.bv != null)) {
-                    this.bv(this, new BcUtilisationChargeRowChangeEvent(((BcUtilisationChargeRow)(e.Row)), e.Action));
+                if ((this.BcUtilisationChargeRowDeleted != null)) {
+                    this.BcUtilisationChargeRowDeleted(this, new BcUtilisationChargeRowChangeEvent(((BcUtilisationChargeRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.bu != null)) {
-                    this.bu(this, new BcUtilisationChargeRowChangeEvent(((BcUtilisationChargeRow)(e.Row)), e.Action));
+                if ((this.BcUtilisationChargeRowDeleting != null)) {
+                    this.BcUtilisationChargeRowDeleting(this, new BcUtilisationChargeRowChangeEvent(((BcUtilisationChargeRow)(e.Row)), e.Action));
                 }
             }
 
@@ -670,8 +670,11 @@ namespace BIllsCollection.DS {
                 this.columnBcMastID.Unique = true;
                 this.columnBcMastID.MaxLength = 40;
                 this.columnR.AllowDBNull = false;
+                this.columnR.DefaultValue = ((short)(0));
                 this.columnT.AllowDBNull = false;
+                this.columnT.DefaultValue = ((short)(0));
                 this.columnSlNo.AllowDBNull = false;
+                this.columnSlNo.DefaultValue = ((int)(0));
                 this.columnLocID.AllowDBNull = false;
                 this.columnLocID.MaxLength = 40;
                 this.columnEDt.AllowDBNull = false;
@@ -679,34 +682,45 @@ namespace BIllsCollection.DS {
                 this.columnPhID.MaxLength = 40;
                 this.columnTNo.AllowDBNull = false;
                 this.columnTNo.MaxLength = 30;
+                this.columnTNo.DefaultValue = ((string)(""));
                 this.columnSecId.MaxLength = 40;
                 this.columnDt.AllowDBNull = false;
                 this.columnVcNo.AllowDBNull = false;
+                this.columnVcNo.DefaultValue = ((decimal)(0m));
                 this.columnSFix.AllowDBNull = false;
                 this.columnSFix.MaxLength = 15;
+                this.columnSFix.DefaultValue = ((string)(""));
                 this.columnPfix.AllowDBNull = false;
                 this.columnPfix.MaxLength = 15;
+                this.columnPfix.DefaultValue = ((string)(""));
                 this.columnBillNo.AllowDBNull = false;
                 this.columnBillNo.MaxLength = 40;
+                this.columnBillNo.DefaultValue = ((string)(""));
                 this.columnDocTrTypeId.MaxLength = 40;
                 this.columnDocTrTypeSubId.MaxLength = 40;
                 this.columnNoEntryType.AllowDBNull = false;
+                this.columnNoEntryType.DefaultValue = ((short)(0));
                 this.columnNoMastId.MaxLength = 40;
                 this.columnMId.MaxLength = 40;
                 this.columnUID.MaxLength = 40;
                 this.columnUN.AllowDBNull = false;
                 this.columnUN.MaxLength = 20;
+                this.columnUN.DefaultValue = ((string)(""));
                 this.columnUCID.MaxLength = 40;
                 this.columnUC.AllowDBNull = false;
                 this.columnUC.MaxLength = 20;
+                this.columnUC.DefaultValue = ((string)(""));
                 this.columnAID.MaxLength = 40;
                 this.columnAP.AllowDBNull = false;
                 this.columnAP.MaxLength = 20;
+                this.columnAP.DefaultValue = ((string)(""));
                 this.columnCDT.AllowDBNull = false;
                 this.columnBcParentID.MaxLength = 40;
                 this.columnBcBaseID.MaxLength = 40;
                 this.columnIsOurCustomer.AllowDBNull = false;
+                this.columnIsOurCustomer.DefaultValue = ((int)(0));
                 this.columnTotCharges.AllowDBNull = false;
+                this.columnTotCharges.DefaultValue = ((decimal)(0m));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

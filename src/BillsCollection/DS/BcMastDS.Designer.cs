@@ -199,8 +199,11 @@ namespace BIllsCollection.DS {
                 this.columnBcTrackID.Unique = true;
                 this.columnBcTrackID.MaxLength = 40;
                 this.columnR.AllowDBNull = false;
+                this.columnR.DefaultValue = ((short)(0));
                 this.columnT.AllowDBNull = false;
+                this.columnT.DefaultValue = ((short)(0));
                 this.columnSlNo.AllowDBNull = false;
+                this.columnSlNo.DefaultValue = ((int)(0));
                 this.columnLocID.AllowDBNull = false;
                 this.columnLocID.MaxLength = 40;
                 this.columnEDt.AllowDBNull = false;
@@ -208,6 +211,7 @@ namespace BIllsCollection.DS {
                 this.columnPhID.MaxLength = 40;
                 this.columnTNo.AllowDBNull = false;
                 this.columnTNo.MaxLength = 30;
+                this.columnTNo.DefaultValue = ((string)(""));
                 this.columnBcMastId.AllowDBNull = false;
                 this.columnBcMastId.MaxLength = 40;
                 this.columnBcParentId.MaxLength = 40;
@@ -215,7 +219,9 @@ namespace BIllsCollection.DS {
                 this.columnBcBaseID.MaxLength = 40;
                 this.columnDt.AllowDBNull = false;
                 this.columnBCIN.AllowDBNull = false;
+                this.columnBCIN.DefaultValue = ((short)(0));
                 this.columnBCOUT.AllowDBNull = false;
+                this.columnBCOUT.DefaultValue = ((short)(0));
                 this.columnBillMastID.MaxLength = 40;
                 this.columnVcTypeId.MaxLength = 40;
                 this.columnVcTypeSubId.MaxLength = 40;
@@ -229,10 +235,13 @@ namespace BIllsCollection.DS {
                 this.columnCrAcSubId.MaxLength = 40;
                 this.columnRemark.AllowDBNull = false;
                 this.columnRemark.MaxLength = 150;
+                this.columnRemark.DefaultValue = ((string)(""));
                 this.columnReturnReason.AllowDBNull = false;
                 this.columnReturnReason.MaxLength = 150;
+                this.columnReturnReason.DefaultValue = ((string)(""));
                 this.columnBcMastFactId.MaxLength = 40;
                 this.columnActionType.AllowDBNull = false;
+                this.columnActionType.DefaultValue = ((int)(0));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -293,32 +302,32 @@ namespace BIllsCollection.DS {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.BcTrackRowChanged != null)) {
-                    this.BcTrackRowChanged(this, new BcTrackRowChangeEvent(((BcTrackRow)(e.Row)), e.Action));
+                if ((this.bcTrackRowChanged != null)) {
+                    this.bcTrackRowChanged(this, new BcTrackRowChangeEvent(((BcTrackRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.BcTrackRowChanging != null)) {
-                    this.BcTrackRowChanging(this, new BcTrackRowChangeEvent(((BcTrackRow)(e.Row)), e.Action));
+                if ((this.bcTrackRowChanging != null)) {
+                    this.bcTrackRowChanging(this, new BcTrackRowChangeEvent(((BcTrackRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.BcTrackRowDeleted != null)) {
-                    this.BcTrackRowDeleted(this, new BcTrackRowChangeEvent(((BcTrackRow)(e.Row)), e.Action));
+                if ((this.bcTrackRowDeleted != null)) {
+                    this.bcTrackRowDeleted(this, new BcTrackRowChangeEvent(((BcTrackRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.BcTrackRowDeleting != null)) {
-                    this.BcTrackRowDeleting(this, new BcTrackRowChangeEvent(((BcTrackRow)(e.Row)), e.Action));
+                if ((this.bcTrackRowDeleting != null)) {
+                    this.bcTrackRowDeleting(this, new BcTrackRowChangeEvent(((BcTrackRow)(e.Row)), e.Action));
                 }
             }
             
@@ -560,6 +569,7 @@ namespace BIllsCollection.DS {
                 this.columnAcHeadID = base.Columns["AcHeadID"];
                 this.columnAcsubId = base.Columns["AcsubId"];
                 this.columnBcMastID = base.Columns["BcMastID"];
+                this.columnVoMastId = base.Columns["VoMastId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -594,14 +604,19 @@ namespace BIllsCollection.DS {
                 base.Columns.Add(this.columnAcsubId);
                 this.columnBcMastID = new global::System.Data.DataColumn("BcMastID", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBcMastID);
+                this.columnVoMastId = new global::System.Data.DataColumn("VoMastId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoMastId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnBcUtilisationChargeID}, true));
                 this.columnBcUtilisationChargeID.AllowDBNull = false;
                 this.columnBcUtilisationChargeID.Unique = true;
                 this.columnBcUtilisationChargeID.MaxLength = 40;
                 this.columnR.AllowDBNull = false;
+                this.columnR.DefaultValue = ((short)(0));
                 this.columnT.AllowDBNull = false;
+                this.columnT.DefaultValue = ((short)(0));
                 this.columnSlNo.AllowDBNull = false;
+                this.columnSlNo.DefaultValue = ((int)(0));
                 this.columnLocID.AllowDBNull = false;
                 this.columnLocID.MaxLength = 40;
                 this.columnEDt.AllowDBNull = false;
@@ -609,13 +624,16 @@ namespace BIllsCollection.DS {
                 this.columnPhID.MaxLength = 40;
                 this.columnTNo.AllowDBNull = false;
                 this.columnTNo.MaxLength = 30;
+                this.columnTNo.DefaultValue = ((string)(""));
                 this.columnBcChargeMastID.MaxLength = 40;
                 this.columnAmount.AllowDBNull = false;
+                this.columnAmount.DefaultValue = ((decimal)(0m));
                 this.columnBillmastId.MaxLength = 40;
                 this.columnAcMastId.MaxLength = 40;
                 this.columnAcHeadID.MaxLength = 40;
                 this.columnAcsubId.MaxLength = 40;
                 this.columnBcMastID.MaxLength = 40;
+                this.columnVoMastId.MaxLength = 40;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -175,6 +175,10 @@ namespace BIllsCollection.DS {
                 this.columnTno = base.Columns["Tno"];
                 this.columnccReturnId = base.Columns["ccReturnId"];
                 this.columnsubBranchOrgMastId = base.Columns["subBranchOrgMastId"];
+                this.columnclHouseID = base.Columns["clHouseID"];
+                this.columnCqDt = base.Columns["CqDt"];
+                this.columnLocIDCR = base.Columns["LocIDCR"];
+                this.columnLocIdDR = base.Columns["LocIdDR"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -315,6 +319,14 @@ namespace BIllsCollection.DS {
                 base.Columns.Add(this.columnccReturnId);
                 this.columnsubBranchOrgMastId = new global::System.Data.DataColumn("subBranchOrgMastId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnsubBranchOrgMastId);
+                this.columnclHouseID = new global::System.Data.DataColumn("clHouseID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnclHouseID);
+                this.columnCqDt = new global::System.Data.DataColumn("CqDt", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCqDt);
+                this.columnLocIDCR = new global::System.Data.DataColumn("LocIDCR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLocIDCR);
+                this.columnLocIdDR = new global::System.Data.DataColumn("LocIdDR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLocIdDR);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnccMastID}, true));
                 this.columnccMastID.AllowDBNull = false;
@@ -330,11 +342,15 @@ namespace BIllsCollection.DS {
                 this.columnDt.AllowDBNull = false;
                 this.columnBillNo.AllowDBNull = false;
                 this.columnBillNo.MaxLength = 40;
+                this.columnBillNo.DefaultValue = ((string)(""));
                 this.columnpfix.AllowDBNull = false;
                 this.columnpfix.MaxLength = 15;
+                this.columnpfix.DefaultValue = ((string)(""));
                 this.columnvcno.AllowDBNull = false;
+                this.columnvcno.DefaultValue = ((int)(0));
                 this.columnSfix.AllowDBNull = false;
                 this.columnSfix.MaxLength = 15;
+                this.columnSfix.DefaultValue = ((string)(""));
                 this.columnNoMastId.MaxLength = 40;
                 this.columnOrgBrMastFromId.MaxLength = 40;
                 this.columnOrgBrMastToId.MaxLength = 40;
@@ -342,24 +358,32 @@ namespace BIllsCollection.DS {
                 this.columnOrgMastToId.MaxLength = 40;
                 this.columnccTranType.AllowDBNull = false;
                 this.columnccTranType.MaxLength = 40;
+                this.columnccTranType.DefaultValue = ((string)(""));
                 this.columnInstrumentType.MaxLength = 40;
                 this.columnInstrumentNo.AllowDBNull = false;
                 this.columnInstrumentNo.MaxLength = 40;
+                this.columnInstrumentNo.DefaultValue = ((string)(""));
                 this.columnSentBkOCCNo.MaxLength = 40;
                 this.columnRemitanceType.AllowDBNull = false;
                 this.columnRemitanceType.MaxLength = 40;
+                this.columnRemitanceType.DefaultValue = ((string)("0"));
                 this.columnIsOurBrInstrument.AllowDBNull = false;
                 this.columnAcMastIdCR.MaxLength = 40;
                 this.columnAcSubIdCR.MaxLength = 40;
                 this.columnAcHeadIdCR.MaxLength = 40;
                 this.columnCqRefNo.MaxLength = 40;
                 this.columnR.AllowDBNull = false;
+                this.columnR.DefaultValue = ((short)(0));
                 this.columnT.AllowDBNull = false;
+                this.columnT.DefaultValue = ((short)(0));
                 this.columnBID.MaxLength = 40;
                 this.columnSLNO.AllowDBNull = false;
+                this.columnSLNO.DefaultValue = ((int)(0));
                 this.columnLOCID.AllowDBNull = false;
                 this.columnLOCID.MaxLength = 40;
+                this.columnLOCID.DefaultValue = ((string)(""));
                 this.columnEDT.AllowDBNull = false;
+                this.columnPHID.AllowDBNull = false;
                 this.columnPHID.MaxLength = 40;
                 this.columnSECID.AllowDBNull = false;
                 this.columnSECID.MaxLength = 40;
@@ -377,11 +401,16 @@ namespace BIllsCollection.DS {
                 this.columnInstrumentOf.MaxLength = 40;
                 this.columnInStofOrgId.MaxLength = 40;
                 this.columnCcStatustype.AllowDBNull = false;
+                this.columnCcStatustype.DefaultValue = ((int)(0));
                 this.columnsubBranchOrgbrMastId.MaxLength = 40;
                 this.columnTno.AllowDBNull = false;
                 this.columnTno.MaxLength = 30;
+                this.columnTno.DefaultValue = ((string)(""));
                 this.columnccReturnId.MaxLength = 40;
                 this.columnsubBranchOrgMastId.MaxLength = 40;
+                this.columnclHouseID.MaxLength = 40;
+                this.columnLocIDCR.MaxLength = 40;
+                this.columnLocIdDR.MaxLength = 40;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -402,32 +431,32 @@ namespace BIllsCollection.DS {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.CCMastRowChanged != null)) {
-                    this.CCMastRowChanged(this, new CCMastRowChangeEvent(((CCMastRow)(e.Row)), e.Action));
+                if ((this.da != null)) {
+                    this.da(this, new CCMastRowChangeEvent(((CCMastRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.CCMastRowChanging != null)) {
-                    this.CCMastRowChanging(this, new CCMastRowChangeEvent(((CCMastRow)(e.Row)), e.Action));
+                if ((this.cz != null)) {
+                    this.cz(this, new CCMastRowChangeEvent(((CCMastRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.CCMastRowDeleted != null)) {
-                    this.CCMastRowDeleted(this, new CCMastRowChangeEvent(((CCMastRow)(e.Row)), e.Action));
+                if ((this.dc != null)) {
+                    this.dc(this, new CCMastRowChangeEvent(((CCMastRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.CCMastRowDeleting != null)) {
-                    this.CCMastRowDeleting(this, new CCMastRowChangeEvent(((CCMastRow)(e.Row)), e.Action));
+                if ((this.db != null)) {
+                    this.db(this, new CCMastRowChangeEvent(((CCMastRow)(e.Row)), e.Action));
                 }
             }
             
