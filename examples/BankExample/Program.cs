@@ -34,6 +34,62 @@ namespace BankExample
             {
                 Console.WriteLine("  " + dr["OrgCode"] + "  " + dr["OrgName"]);
             }
+
+            // an outward clearing of two cheques drawn on the bank, as the clearing screen fills it
+            CCTrMastDS clearing = new CCTrMastDS();
+            string ccTrId = Guid.NewGuid().ToString();
+            DataRow tr = clearing.Tables["CCTR"].NewRow();
+            tr["CcTrId"] = ccTrId;
+            tr["CCTrTypeId"] = "#CLOUT";
+            tr["Dt"] = DateTime.Today;
+            tr["CCOpnDt"] = DateTime.Today;
+            tr["LocId"] = "LOC";
+            tr["SecId"] = "SEC";
+            tr["EDT"] = DateTime.Now;
+            tr["PHID"] = "PH";
+            clearing.Tables["CCTR"].Rows.Add(tr);
+            foreach (decimal amount in new decimal[] { 1500, 2750 })
+            {
+                string ccMastId = Guid.NewGuid().ToString();
+                DataRow cheque = clearing.Tables["CCMast"].NewRow();
+                cheque["ccMastID"] = ccMastId;
+                cheque["CCTRId"] = ccTrId;
+                cheque["ccBaseID"] = ccMastId;
+                cheque["DocTrTypeID"] = "#CCCLOUT";
+                cheque["DocTrTypeSubId"] = "#CCCLOUT";
+                cheque["Dt"] = DateTime.Today;
+                cheque["OrgMastToId"] = row["OrgMastId"];
+                cheque["InstrumentNo"] = "CQ" + amount;
+                cheque["Amount"] = amount;
+                cheque["IsOurBrInstrument"] = 0;
+                cheque["LOCID"] = "LOC";
+                cheque["SECID"] = "SEC";
+                cheque["EDT"] = DateTime.Now;
+                cheque["PHID"] = "PH";
+                clearing.Tables["CCMast"].Rows.Add(cheque);
+                DataRow track = clearing.Tables["CCTrack"].NewRow();
+                track["CCTrackId"] = Guid.NewGuid().ToString();
+                track["CCTrId"] = ccTrId;
+                track["CCMastId"] = ccMastId;
+                track["CCBaseId"] = ccMastId;
+                track["dt"] = DateTime.Today;
+                track["ccIn"] = 1;
+                track["LOCID"] = "LOC";
+                track["EDT"] = DateTime.Now;
+                track["PHID"] = "PH";
+                clearing.Tables["CCTrack"].Rows.Add(track);
+            }
+            CcTrMast ccTrMast = new CcTrMast();
+            if (!ccTrMast.insert(clearing, errorData))
+            {
+                Console.WriteLine("Refused: " + string.Join(", ", errorData.Messages));
+                return;
+            }
+            Console.WriteLine("Clearing out:");
+            foreach (DataRow dr in ccTrMast.getCcTrMastList("ccmast.CCTRId = '" + ccTrId + "'").Tables[0].Rows)
+            {
+                Console.WriteLine("  " + dr["BillNo"] + "  " + dr["InstrumentNo"] + "  " + dr["Amount"] + "  " + dr["ToBankName"]);
+            }
         }
     }
 }

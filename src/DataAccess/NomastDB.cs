@@ -47,7 +47,7 @@ namespace DataAccess
 
         /// <summary>
         /// The next number of a series in force on dt, taken inside the transaction: the branch prefix,
-        /// the series prefix, the running number padded with zeros, the series suffix.
+        /// the series prefix, the running number, the series suffix; its zero padding beside it.
         /// </summary>
         public Number newBillNo(string noMastId, string locId, string secId, string locPfix, string secPfix, DateTime dt, IDbTransaction tran, DataBase db)
         {
@@ -64,7 +64,7 @@ namespace DataAccess
             number.pPfix = locPfix + dr["Pfix"].ToString();
             number.vcNo = Convert.ToInt32(dr["LastNo"]);
             number.sPfix = dr["Sfix"].ToString();
-            number.no = number.pPfix + number.vcNo.ToString().PadLeft(Convert.ToInt32(dr["PZero"]), '0') + number.sPfix;
+            number.no = number.pPfix + number.vcNo + number.sPfix;
             return number;
         }
 

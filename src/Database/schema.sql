@@ -667,6 +667,10 @@ create table BillMast (
     TNo varchar(30) not null default '',
     Dt timestamp not null,
     MID varchar(40),
+    BillNo varchar(40) not null default '',
+    VcNo integer not null default 0,
+    TotDr numeric not null default 0,
+    TotCr numeric not null default 0,
     primary key (BillMastID)
 );
 
@@ -699,6 +703,19 @@ create table DocTrType (
     NoMastId varchar(40),
     primary key (DocTrTypeId)
 );
+
+-- the document types the library names, each its own parent, numbered by an automatic series of its own
+insert into DocTrType (DocTrTypeId, Name, DocParentId, NoMastId) values
+    ('#CCCLIN', 'Clearing In', '#CCCLIN', '#CCCLIN'),
+    ('#CCCLOUT', 'Clearing Out', '#CCCLOUT', '#CCCLOUT'),
+    ('#CCIN', 'Inward Cheque', '#CCIN', '#CCIN'),
+    ('#CCOUT', 'Outward Cheque', '#CCOUT', '#CCOUT'),
+    ('#CCSMCLIN', 'Sub-member Clearing In', '#CCSMCLIN', '#CCSMCLIN'),
+    ('#CCSMCLOUT', 'Sub-member Clearing Out', '#CCSMCLOUT', '#CCSMCLOUT'),
+    ('#BCIBC', 'Inward Bill', '#BCIBC', '#BCIBC'),
+    ('#BCOBC', 'Outward Bill', '#BCOBC', '#BCOBC');
+
+insert into NoMast (NoMastId, Dt) select NoMastId, '1900-01-01' from DocTrType;
 
 create table CCTrType (
     CCTrTypeId varchar(40) not null,
@@ -751,4 +768,54 @@ create table BcChargeMast (
     R smallint not null default 0,
     T smallint not null default 0,
     primary key (BcChargeMastId)
+);
+
+-- the code lists: the statuses of cheques (#CCSTATUS) and bills (#BCSTATUS) by their ActionType (IntCode)
+create table PlCodeMast (
+    PlCodeMastId varchar(40) not null,
+    PlEntityId varchar(40) not null,
+    IntCode integer not null,
+    PlCodeName varchar(100) not null default '',
+    Type integer not null default 0,
+    R smallint not null default 0,
+    T smallint not null default 0,
+    primary key (PlCodeMastId)
+);
+
+-- the accounts a clearing bill (BillMast) posts
+create table CCBillExtra (
+    CCBillExtraId varchar(40) not null,
+    BillMastId varchar(40),
+    AcMastIdCr varchar(40),
+    AcHeadIdCr varchar(40),
+    AcSubIdCr varchar(40),
+    AcMastIdDr varchar(40),
+    AcHeadIdDr varchar(40),
+    AcSubIdDr varchar(40),
+    ModeOfAdjType varchar(40),
+    DDPOCqDt timestamp,
+    DDPOCqNo varchar(40),
+    DrawnOn varchar(50),
+    R smallint not null default 0,
+    T smallint not null default 0,
+    primary key (CCBillExtraId)
+);
+
+-- the day-end bills of clearing
+create table CCClBillAdd (
+    CCClBillAddId varchar(40) not null,
+    BillMastId varchar(40),
+    Dt timestamp,
+    TotAmt numeric not null default 0,
+    Remark varchar(150) not null default '',
+    ClTrType integer not null default 0,
+    R smallint not null default 0,
+    T smallint not null default 0,
+    primary key (CCClBillAddId)
+);
+
+create table Village (
+    VillageId varchar(40) not null,
+    Name varchar(100) not null default '',
+    primary key (VillageId)
 );

@@ -205,13 +205,13 @@ namespace BIllsCollection.DAL
         public DataSet getStatusByCcMastId(string strCcMastID)
         {
             DataBase dataBase = new DataBase();
-            string strSQL = "select top 1   ActionType,plcodeMast.PLcodename as Status,  isnull(CCRETURN.TNO,ISNULL(billmast.tno,cctr.tno))as tno ,cctrack.*  from cctrack   "
+            string strSQL = "select ActionType,plcodeMast.PLcodename as Status,  isnull(CCRETURN.TNO,ISNULL(billmast.tno,cctr.tno))as tno ,cctrack.*  from cctrack   "
                             + Settings.dbNoLockString + " left join cctr   "
                             + Settings.dbNoLockString + "  on cctrack.cctrid = cctr.cctrid  and cctr.r= 0 and cctr.t = 0 left join billmast "
                             + Settings.dbNoLockString + "  on cctrack.billmastid = billmast.billmastid  and billmast.r= 0 and billmast.t = 0  left  Join plcodeMast  "
                             + Settings.dbNoLockString + "  On cctrack.ActionType = plcodeMast.intCode  and plcodeMast.plEntityId = '#CCSTATUS' and plcodemast.type = 2  Left join ccreturn  "
                             + Settings.dbNoLockString + "  on ccreturn.ccreturnid = cctrack.ccreturnid  Where cctrack.ccMAstID = '"
-                            + escapeSql(strCcMastID) + "' and cctrack.r = 0  and cctrack.t = 0  order by cctrack.dt desc,  isnull(CCRETURN.TNO,ISNULL(billmast.tno,cctr.tno))desc ,cctrack.slno  desc";
+                            + escapeSql(strCcMastID) + "' and cctrack.r = 0  and cctrack.t = 0  order by cctrack.dt desc,  isnull(CCRETURN.TNO,ISNULL(billmast.tno,cctr.tno))desc ,cctrack.slno  desc limit 1";
 
             DataSet ds;
             using (IDbConnection Conn = dataBase.GetConnection())
