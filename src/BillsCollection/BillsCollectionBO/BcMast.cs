@@ -43,7 +43,7 @@ namespace BIllsCollection
         {
             try
             {
-                BusinessHelper.FillDeleteFlag(ds, "CCMast", "ccMastId");
+                BusinessHelper.FillDeleteFlag(ds, "BcMast", "BcMastId");
                 BcMastDB bcMastDB = new BcMastDB();
                 bcMastDB.post(ds, EntryEnum.DELETE);
                 return true;
@@ -263,13 +263,13 @@ namespace BIllsCollection
         }
         public DataSet getInwardBcClosedList(string strCondi)
         {
-            strCondi += "And ActionType = 2 ";
+            strCondi += " And ActionType = 2 ";
             BcMastDB objBcMastDB = new BcMastDB();
             return objBcMastDB.getBcClosedList(strCondi);
         }
         public DataSet getOutWardBcClosedList(string strCondi)
         {
-            strCondi += "And ActionType = 8 ";
+            strCondi += " And ActionType = 8 ";
             BcMastDB objBcMastDB = new BcMastDB();
             return objBcMastDB.getBcClosedList(strCondi);
         }
