@@ -67,18 +67,24 @@ namespace DataAccess
                 int slNo = 0;
                 foreach (DataRow dr in dt.Rows)
                 {
+                    if (dt.Columns.Contains("SlNo") && dr.RowState != DataRowState.Deleted && dr["SlNo"] != DBNull.Value)
+                    {
+                        slNo = Math.Max(slNo, Convert.ToInt32(dr["SlNo"]));
+                    }
+                }
+                foreach (DataRow dr in dt.Rows)
+                {
                     if (dr.RowState != DataRowState.Added)
                     {
                         continue;
                     }
-                    slNo++;
                     if (dr[key].ToString() == string.Empty)
                     {
                         dr[key] = Utility.newID();
                     }
                     if (dt.Columns.Contains("SlNo") && dr["SlNo"].ToString() == "0")
                     {
-                        dr["SlNo"] = slNo;
+                        dr["SlNo"] = ++slNo;
                     }
                 }
             }

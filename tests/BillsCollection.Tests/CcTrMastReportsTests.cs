@@ -119,14 +119,14 @@ namespace BillsCollection.Tests
             DateTime dt = new DateTime(2033, 3, 8);
             CCTrMastDS inward = enter("#INWOURBRCQ", "#CCIN", dt, 300m);
             CCTrMastDS outward = enter("#OUTCQ", "#CCOUT", dt, 900m);
-            CCTrMastDS clearing = enter("#CLOUT", "#CCCLOUT", dt, 400m);
+            CCTrMastDS clearing = enter("#CLOUT", "#CCCLOUT", dt, 400m, 400m);
 
             Assert.Single(ccTrMast.getIcrNoList().Tables[0].Select("ccMastId = '" + cheque(inward, 0) + "'"));
             Assert.Equal(300m, ccTrMast.getInWardOpenSummary("2033-03-08").Tables[0].Rows[0]["Amount"]);
             Assert.Single(ccTrMast.getInWardOpenDetail("2033-03-08").Tables[0].Rows);
             Assert.Equal(900m, ccTrMast.getOutwardOpenSummary("2033-03-08").Tables[0].Rows[0]["Amount"]);
             Assert.Single(ccTrMast.getOutwardOpenDetail("2033-03-08").Tables[0].Rows);
-            Assert.Equal(1300m, ccTrMast.getClearingAndOCCPending(head, head, sub));
+            Assert.Equal(1700m, ccTrMast.getClearingAndOCCPending(head, head, sub));
             DataTable pending = ccTrMast.getPendingChequeStatusByPartyMastID(party).Tables[0];
             Assert.Equal(new object[] { "Cheque", "Entered" }, new[] { pending.Rows[0]["TransactionType"], pending.Rows[0]["Status"] });
 
@@ -137,13 +137,19 @@ namespace BillsCollection.Tests
             Assert.Single(ccTrMast.getInwardRealiseDetail("2033-03-09").Tables[0].Rows);
             Assert.Equal(900m, ccTrMast.getOutwardRealiseSummary("2033-03-09").Tables[0].Rows[0]["Amount"]);
             Assert.Single(ccTrMast.getOutwardRealiseDetail("2033-03-09").Tables[0].Rows);
-            Assert.Equal(400m, ccTrMast.getClearingAndOCCPending(head, head, sub));
+            Assert.Equal(800m, ccTrMast.getClearingAndOCCPending(head, head, sub));
             Assert.Equal(400m, ccTrMast.getClearingCredit(head, head, sub));
             Assert.Single(ccTrMast.getCLOUTIntimationList("2033-03-08", "LOC", "SEC").Tables[0].Rows);
-            Assert.Empty(ccTrMast.getCLOUTList("2033-03-08", "LOC", "SEC").Tables[0].Rows);
+            Assert.Single(ccTrMast.getCLOUTList("2033-03-08", "LOC", "SEC").Tables[0].Rows);
             Assert.Equal(new object[] { "Intimated" }, new[] { ccTrMast.getStatusByCcMastId(cheque(clearing, 0)).Tables[0].Rows[0]["Status"] });
             Assert.Equal(2, ccTrMast.getTrackDetailWithStatus(cheque(outward, 0)).Tables[0].Rows.Count);
             Assert.Empty(ccTrMast.getPendingChequeStatusByPartyMastID(party).Tables[0].Select("Amount <> 400"));
+
+            // a cheque realised on its day of entry, on the clearing reopened: its track row comes after the entry's
+            CCTrMastDS filled = new CCTrMastDS();
+            ccTrMast.fillByID(filled, clearing.Tables["CCTR"].Rows[0]["CcTrId"].ToString());
+            move(filled, 1, 7, dt, 1);
+            Assert.Equal(new object[] { "Realised" }, new[] { ccTrMast.getStatusByCcMastId(cheque(filled, 1)).Tables[0].Rows[0]["Status"] });
         }
 
         [Fact]

@@ -32,6 +32,7 @@ namespace BillsCollection.Tests
             Assert.False(holiDay.isHoliDayByDt("2031-01-27"));
             Assert.Single(holiDay.GetHoliDayList().Tables[0].Select("HoliDayMastId = '" + id + "'"));
             Assert.Single(holiDay.getClINAmtList("2031-01-01", "2031-12-31").Tables[0].Select("HoliDayMastId = '" + id + "' AND Dt = #2031-01-26#"));
+            Assert.Empty(holiDay.getClINAmtList("2031-01-27", "2031-12-31").Tables[0].Select("HoliDayMastId = '" + id + "'"));
             Assert.Equal(dt, holiDay.getBYID(id).Tables[0].Rows[0]["FromDt"]);
 
             HoliDayDS filled = new HoliDayDS();

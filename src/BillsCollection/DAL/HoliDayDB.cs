@@ -96,7 +96,7 @@ namespace BIllsCollection.DAL
          
              DataBase db = new DataBase();
              string sql = "SELECT HoliDayMastID, Dt, Remark FROM HoliDayDet  " + Settings.dbNoLockString + " " + 
-                 " WHERE (R = 0)   and (t =0 ) order by dt ";
+                 " WHERE (R = 0)   and (t =0 ) and dt >= '" + escapeSql(strFromDt) + "' and dt <= '" + escapeSql(strToDt) + "' order by dt ";
              DataSet ds;
              using(IDbConnection con = db.GetConnection())
              {

@@ -927,7 +927,7 @@ namespace BIllsCollection.DAL
             string strSQL = "SELECT sum(INNERQUERY.amount) from (  select ccmast.amount  from ccmast  "
                             + Settings.dbNoLockString + "  inner join cctrack "
                             + Settings.dbNoLockString + "  on  ccmast.ccmastid = cctrack.ccmastid  where  "
-                            + strCondi + " group by ccmast.amount having sum(cctrack.ccin - cctrack.ccout)<>0 )as INNERQUERY ";
+                            + strCondi + " group by ccmast.ccMastId having sum(cctrack.ccin - cctrack.ccout)<>0 )as INNERQUERY ";
 
             object objAmount;
             using (IDbConnection Conn = dataBase.GetConnection())
